@@ -7,7 +7,8 @@ using UnityEngine.SceneManagement;
 namespace TheBoysNamedTheItems
 {
     [BepInDependency("com.bepis.r2api")]
-    [BepInPlugin("zalbelor.TheBoysNamedTheItems", "The Boys Named The Items", "1.0.0")]
+    // TheBoysNamedTheItems shares this GUID; the higher version makes BepInEx load this one and skip it.
+    [BepInPlugin("zalbelor.TheBoysNamedTheItems", "The Boys Named The Items", "1.0.1")]
     public class MyModName : BaseUnityPlugin
     {
         /// <summary>
