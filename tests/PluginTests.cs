@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using RoR2;
-using TheBoysNamedTheItems;
 using Xunit;
 
 namespace TheBoysNamedTheItems.Tests
